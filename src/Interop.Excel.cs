@@ -10,7 +10,7 @@ namespace Excel
     /// through the vtable. Keep the members in this order, and don't insert new ones into the gaps
     /// between DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("45541089-5750-5300-4B49-4E47534F4655")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("45541089-5750-5300-4B49-4E47534F4655")]
     public interface Solver
     {
         /// <summary>
@@ -43,7 +43,7 @@ namespace Excel
     /// InterfaceType 2 makes this a pure dispinterface. Every call goes through IDispatch by
     /// DispId, so member order does not matter, but each DispId must match the type library.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("000244AA-0000-0000-C000-000000000046")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("000244AA-0000-0000-C000-000000000046")]
     public interface SortFields : IEnumerable
     {
         [DispId(0x94)]

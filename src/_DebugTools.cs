@@ -8,7 +8,7 @@ namespace Excel
     /// TypeLibType 4160 combines Dispatchable and Dual, so calls can bind through the vtable or
     /// IDispatch; the declared method order must match the COM vtable exactly.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("45541F00-5750-5300-4B49-4E47534F4655")]
     [ComImport]
     public interface _DebugTools

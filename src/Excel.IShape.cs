@@ -201,7 +201,7 @@ namespace Excel
         /// it line up.
         /// </summary>
         [DispId(0x6ac)]
-        object DrawingObject { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x40)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        object DrawingObject { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
         [DispId(596)]
         string OnAction { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
@@ -250,19 +250,19 @@ namespace Excel
         /// Hidden members from here on keep their slots, even when callers never use them.
         /// </summary>
         [DispId(1892)]
-        Office.Script Script { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x40)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        Office.Script Script { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(0x875)]
-        DiagramNode DiagramNode { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x40)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        DiagramNode DiagramNode { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(0x876)]
-        Office.MsoTriState HasDiagramNode { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x40)] get; }
+        Office.MsoTriState HasDiagramNode { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(0x877)]
-        Diagram Diagram { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x40)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        Diagram Diagram { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(0x878)]
-        Office.MsoTriState HasDiagram { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x40)] get; }
+        Office.MsoTriState HasDiagram { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(0x879)]
         Office.MsoTriState Child { [MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -271,7 +271,7 @@ namespace Excel
         Shape ParentGroup { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(0x87b)]
-        Office.CanvasShapes CanvasItems { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x40)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        Office.CanvasShapes CanvasItems { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(570)]
         int ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -281,19 +281,19 @@ namespace Excel
         /// must match the interface layout.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void CanvasCropLeft([In] float Increment);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void CanvasCropTop([In] float Increment);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void CanvasCropRight([In] float Increment);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void CanvasCropBottom([In] float Increment);
 
         /// <summary>
